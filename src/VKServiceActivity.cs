@@ -120,6 +120,19 @@ namespace Com.VK.Sdk {
 #pragma warning restore 0169
 
 		static IntPtr id_onDismiss_Landroid_content_DialogInterface_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk']/class[@name='VKServiceActivity']/method[@name='onDismiss' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface']]"
+		[Register ("onDismiss", "(Landroid/content/DialogInterface;)V", "GetOnDismiss_Landroid_content_DialogInterface_Handler")]
+		public virtual unsafe void OnDismiss (global::Android.Content.IDialogInterface p0)
+		{
+			if (id_onDismiss_Landroid_content_DialogInterface_ == IntPtr.Zero)
+				id_onDismiss_Landroid_content_DialogInterface_ = JNIEnv.GetMethodID (class_ref, "onDismiss", "(Landroid/content/DialogInterface;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onDismiss_Landroid_content_DialogInterface_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDismiss", "(Landroid/content/DialogInterface;)V"), __args);
+		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.vk.sdk']/class[@name='VKServiceActivity.VKServiceType']"
 		[global::Android.Runtime.Register ("com/vk/sdk/VKServiceActivity$VKServiceType", DoNotGenerateAcw=true)]
