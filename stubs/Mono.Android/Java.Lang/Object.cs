@@ -63,8 +63,8 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var peer = Peers.Find (handle);
-			if (peer != null && type.IsInstanceOfType (peer)) {
+			var peer = Peers.Find (handle, type);
+			if (peer != null) {
 				JNIEnv.Release (handle, transfer);
 				return peer;
 			}
@@ -168,16 +168,16 @@ namespace Java.Lang {
 				lock (by_identity) {
 					if (!by_identity.TryGetValue (key, out var list))
 						by_identity [key] = list = new List<Object> ();
-					list.RemoveAll (p => JNIEnv.IsSameObject (p.handle, peer.handle));
 					list.Add (peer);
 				}
 			}
 
-			public static Object Find (IntPtr handle)
+			/// <summary>The first peer of the Java object that is a <paramref name="type"/>: the object's own peer comes before later wrappers.</summary>
+			public static Object Find (IntPtr handle, Type type)
 			{
 				int key = Identity (handle);
 				lock (by_identity)
-					return by_identity.TryGetValue (key, out var list) ? list.FirstOrDefault (p => JNIEnv.IsSameObject (p.handle, handle)) : null;
+					return by_identity.TryGetValue (key, out var list) ? list.FirstOrDefault (p => type.IsInstanceOfType (p) && JNIEnv.IsSameObject (p.handle, handle)) : null;
 			}
 
 			public static void Remove (Object peer)
@@ -231,7 +231,6 @@ namespace Java.Lang {
 		/// <summary>Java class names to the managed types registered for them.</summary>
 		internal static class Types {
 			static Dictionary<string, Type> by_java_name;
-			static IntPtr id_getName;
 
 			static Types ()
 			{
