@@ -231,6 +231,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 #pragma warning restore 0169
 
 		static IntPtr id_setCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_;
+		/// <java-name>
+		/// setCompleteListener
+		/// </java-name>
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.httpClient']/class[@name='VKAbstractOperation']/method[@name='setCompleteListener' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.httpClient.VKAbstractOperation.VKOperationCompleteListener']]"
+		[global::Android.Runtime.Register ("setCompleteListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationCompleteListener;)V", "GetSetCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_Handler")]
+		public virtual unsafe void SetCompleteListener (global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.IVKOperationCompleteListener p0)
+		{
+			if (id_setCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_ == IntPtr.Zero)
+				id_setCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_ = JNIEnv.GetMethodID (class_ref, "setCompleteListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationCompleteListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCompleteListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationCompleteListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// This is per operation and weak, so the implementor it points to is kept alive by the
@@ -257,6 +277,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 #pragma warning restore 0169
 
 		static IntPtr id_setState_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationState_;
+		/// <java-name>
+		/// setState
+		/// </java-name>
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.httpClient']/class[@name='VKAbstractOperation']/method[@name='setState' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.httpClient.VKAbstractOperation.VKOperationState']]"
+		[global::Android.Runtime.Register ("setState", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationState;)V", "GetSetState_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationState_Handler")]
+		protected virtual unsafe void SetState (global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.VKOperationState p0)
+		{
+			if (id_setState_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationState_ == IntPtr.Zero)
+				id_setState_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationState_ = JNIEnv.GetMethodID (class_ref, "setState", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setState_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setState", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKOperationState;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_start_Ljava_util_concurrent_ExecutorService_;
 #pragma warning disable 0169
@@ -278,6 +318,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 #pragma warning restore 0169
 
 		static IntPtr id_start_Ljava_util_concurrent_ExecutorService_;
+		/// <java-name>
+		/// start
+		/// </java-name>
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.httpClient']/class[@name='VKAbstractOperation']/method[@name='start' and count(parameter)=1 and parameter[1][@type='java.util.concurrent.ExecutorService']]"
+		[global::Android.Runtime.Register ("start", "(Ljava/util/concurrent/ExecutorService;)V", "GetStart_Ljava_util_concurrent_ExecutorService_Handler")]
+		public virtual unsafe void Start (global::Java.Util.Concurrent.IExecutorService p0)
+		{
+			if (id_start_Ljava_util_concurrent_ExecutorService_ == IntPtr.Zero)
+				id_start_Ljava_util_concurrent_ExecutorService_ = JNIEnv.GetMethodID (class_ref, "start", "(Ljava/util/concurrent/ExecutorService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_start_Ljava_util_concurrent_ExecutorService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "start", "(Ljava/util/concurrent/ExecutorService;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_state;
 #pragma warning disable 0169
@@ -441,6 +501,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 			/// </summary>
 			protected override global::System.Type ThresholdType {
 				get { return typeof (VKAbstractOperation.VKAbstractCompleteListenerInvoker); }
+			}
+
+			public override unsafe void OnComplete (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+			{
+				if (id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_ == IntPtr.Zero)
+					id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation;Ljava/lang/Object;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_, __args);
+			}
+
+			public override unsafe void OnError (global::Java.Lang.Object p0, global::Com.VK.Sdk.Api.VKError p1)
+			{
+				if (id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_ == IntPtr.Zero)
+					id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation;Lcom/vk/sdk/api/VKError;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_, __args);
 			}
 
 		}
@@ -712,6 +792,30 @@ namespace Com.VK.Sdk.Api.HttpClient {
 				// This is true once the last handler is removed, which is the condition the
 				// Complete remove accessor uses to clear the Java listener.
 				return value.Handler == null;
+			}
+		}
+
+	}
+
+	[global::Android.Runtime.Register ("com/vk/sdk/api/httpClient/VKAbstractOperation", DoNotGenerateAcw=true)]
+	internal partial class VKAbstractOperationInvoker : VKAbstractOperation {
+
+		public VKAbstractOperationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (VKAbstractOperationInvoker); }
+		}
+
+		static IntPtr id_getResultObject;
+		public override unsafe global::Java.Lang.Object ResultObject {
+			[global::Android.Runtime.Register ("getResultObject", "()Ljava/lang/Object;", "GetGetResultObjectHandler")]
+			get {
+				if (id_getResultObject == IntPtr.Zero)
+					id_getResultObject = JNIEnv.GetMethodID (class_ref, "getResultObject", "()Ljava/lang/Object;");
+				try {
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_getResultObject), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 		}
 

@@ -242,6 +242,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 			return __ret;
 		}
 
+		/// <summary>
+		/// An error of the operation, made from the exception that ended it
+		/// </summary>
+		[Register ("generateError", "(Ljava/lang/Exception;)Lcom/vk/sdk/api/VKError;", "GetGenerateError_Ljava_lang_Exception_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKError GenerateError (global::Java.Lang.Exception p0)
+		{
+			if (id_generateError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_generateError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "generateError", "(Ljava/lang/Exception;)Lcom/vk/sdk/api/VKError;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKError> (JNIEnv.CallObjectMethod  (Handle, id_generateError_Ljava_lang_Exception_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKError> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "generateError", "(Ljava/lang/Exception;)Lcom/vk/sdk/api/VKError;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getResponseData;
 		static IntPtr id_getResponseData;
 
@@ -336,6 +356,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 			global::Com.VK.Sdk.Api.HttpClient.VKHttpOperation __this = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKHttpOperation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.VKAbstractCompleteListener p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.VKAbstractCompleteListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetHttpOperationListener (p0);
+		}
+
+		/// <summary>
+		/// Sets the listener that gets the result or the error when the operation ends
+		/// </summary>
+		[Register ("setHttpOperationListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKAbstractCompleteListener;)V", "GetSetHttpOperationListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKAbstractCompleteListener_Handler")]
+		public virtual unsafe void SetHttpOperationListener (global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.VKAbstractCompleteListener p0)
+		{
+			if (id_setHttpOperationListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKAbstractCompleteListener_ == IntPtr.Zero)
+				id_setHttpOperationListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKAbstractCompleteListener_ = JNIEnv.GetMethodID (class_ref, "setHttpOperationListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKAbstractCompleteListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setHttpOperationListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKAbstractCompleteListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHttpOperationListener", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation$VKAbstractCompleteListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -69,6 +69,23 @@ namespace Com.VK.Sdk.Api.HttpClient {
 			__this.SetImageOperationListener (listener);
 		}
 
+		[Register ("setImageOperationListener", "(Lcom/vk/sdk/api/httpClient/VKImageOperation$VKImageOperationListener;)V", "GetSetImageOperationListener_Lcom_vk_sdk_api_httpClient_VKImageOperation_VKImageOperationListener_Handler")]
+		public virtual unsafe void SetImageOperationListener (global::Com.VK.Sdk.Api.HttpClient.VKImageOperation.VKImageOperationListener listener)
+		{
+			if (id_setImageOperationListener_Lcom_vk_sdk_api_httpClient_VKImageOperation_VKImageOperationListener_ == IntPtr.Zero)
+				id_setImageOperationListener_Lcom_vk_sdk_api_httpClient_VKImageOperation_VKImageOperationListener_ = JNIEnv.GetMethodID (class_ref, "setImageOperationListener", "(Lcom/vk/sdk/api/httpClient/VKImageOperation$VKImageOperationListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setImageOperationListener_Lcom_vk_sdk_api_httpClient_VKImageOperation_VKImageOperationListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageOperationListener", "(Lcom/vk/sdk/api/httpClient/VKImageOperation$VKImageOperationListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Subclass this in C# to receive the callbacks of an image operation. The invoker below
 		/// wraps listener instances that exist only on the Java side.
@@ -130,6 +147,26 @@ namespace Com.VK.Sdk.Api.HttpClient {
 
 			protected override global::System.Type ThresholdType {
 				get { return typeof (VKImageOperationListenerInvoker); }
+			}
+
+			public override unsafe void OnComplete (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+			{
+				if (id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_ == IntPtr.Zero)
+					id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation;Ljava/lang/Object;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_, __args);
+			}
+
+			public override unsafe void OnError (global::Java.Lang.Object p0, global::Com.VK.Sdk.Api.VKError p1)
+			{
+				if (id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_ == IntPtr.Zero)
+					id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/vk/sdk/api/httpClient/VKAbstractOperation;Lcom/vk/sdk/api/VKError;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_, __args);
 			}
 
 		}

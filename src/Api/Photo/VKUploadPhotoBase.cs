@@ -99,11 +99,27 @@ namespace Com.VK.Sdk.Api.Photo {
 #pragma warning restore 0169
 
 		static IntPtr id_getSaveRequest_Lorg_json_JSONObject_;
+		[global::Android.Runtime.RegisterAttribute ("getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;", "GetGetSaveRequest_Lorg_json_JSONObject_Handler")]
+		protected override unsafe global::Com.VK.Sdk.Api.VKRequest GetSaveRequest (global::Org.Json.JSONObject p0)
+		{
+			if (id_getSaveRequest_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getSaveRequest_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getSaveRequest_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 	}
 
 	[global::Android.Runtime.RegisterAttribute ("com/vk/sdk/api/photo/VKUploadPhotoBase", DoNotGenerateAcw=true)]
-	public abstract partial class VKUploadPhotoBase : global::Com.VK.Sdk.Api.Photo.VKUploadBase {
+	public abstract partial class VKUploadPhotoBase : global::Com.VK.Sdk.Api.VKUploadBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
@@ -227,6 +243,25 @@ namespace Com.VK.Sdk.Api.Photo {
 #pragma warning restore 0169
 
 		static IntPtr id_getUploadOperation_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.photo']/class[@name='VKUploadPhotoBase']/method[@name='getUploadOperation' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.RegisterAttribute ("getUploadOperation", "(Ljava/lang/String;)Lcom/vk/sdk/api/httpClient/VKJsonOperation;", "GetGetUploadOperation_Ljava_lang_String_Handler")]
+		protected override unsafe global::Com.VK.Sdk.Api.HttpClient.VKJsonOperation GetUploadOperation (string p0)
+		{
+			if (id_getUploadOperation_Ljava_lang_String_ == IntPtr.Zero)
+				id_getUploadOperation_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getUploadOperation", "(Ljava/lang/String;)Lcom/vk/sdk/api/httpClient/VKJsonOperation;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKJsonOperation> (JNIEnv.CallObjectMethod  (Handle, id_getUploadOperation_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKJsonOperation> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadOperation", "(Ljava/lang/String;)Lcom/vk/sdk/api/httpClient/VKJsonOperation;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_ctor;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.photo']/class[@name='VKUploadPhotoBase']/constructor[@name='VKUploadPhotoBase' and count(parameter)=0]"
@@ -288,6 +323,20 @@ namespace Com.VK.Sdk.Api.Photo {
 			}
 		}
 #pragma warning restore 0169
+
+		[global::Android.Runtime.RegisterAttribute ("getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;", "GetGetSaveRequest_Lorg_json_JSONObject_Handler")]
+		protected override unsafe global::Com.VK.Sdk.Api.VKRequest GetSaveRequest (global::Org.Json.JSONObject p0)
+		{
+			if (id_getSaveRequest_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getSaveRequest_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getSaveRequest_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 	}
 
@@ -366,6 +415,22 @@ namespace Com.VK.Sdk.Api.Photo {
 #pragma warning restore 0169
 
 		static IntPtr id_getSaveRequest_Lorg_json_JSONObject_;
+		[global::Android.Runtime.RegisterAttribute ("getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;", "GetGetSaveRequest_Lorg_json_JSONObject_Handler")]
+		protected override unsafe global::Com.VK.Sdk.Api.VKRequest GetSaveRequest (global::Org.Json.JSONObject p0)
+		{
+			if (id_getSaveRequest_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getSaveRequest_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getSaveRequest_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSaveRequest", "(Lorg/json/JSONObject;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_ctor_arrayLcom_vk_sdk_api_photo_VKUploadImage_JI;
 

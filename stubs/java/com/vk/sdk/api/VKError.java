@@ -2,4 +2,14 @@
 package com.vk.sdk.api;
 
 public class VKError {
+    private final Exception exception;
+
+    public VKError(Exception exception) {
+        this.exception = exception;
+    }
+
+    @Override
+    public String toString() {
+        return "VKError{" + exception + "}";
+    }
 }
