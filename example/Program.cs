@@ -1,5 +1,6 @@
 using Android.Content;
 using Com.VK.Sdk;
+using Com.VK.Sdk.Api;
 
 // A sign-in result, as the sign-in activity hands it back, reaches the SDK's session state.
 Console.WriteLine ($"before sign-in: logged in = {VKSdk.IsLoggedIn}");
@@ -10,3 +11,8 @@ Console.WriteLine ($"after sign-in: logged in = {VKSdk.IsLoggedIn}, token = {VKS
 
 VKSdk.Logout ();
 Console.WriteLine ($"after logout: logged in = {VKSdk.IsLoggedIn}");
+
+// An API request, built through its method group: users.get for two users.
+var parameters = new VKParameters ();
+parameters.Put ("user_ids", "1,66748");
+Console.WriteLine ($"request: {VKApi.Users ().Get (parameters)}");

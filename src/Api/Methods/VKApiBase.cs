@@ -118,6 +118,26 @@ namespace Com.VK.Sdk.Api.Methods
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiBase']/method[@name='prepareRequest' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetPrepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Handler")]
+		protected virtual unsafe Com.VK.Sdk.Api.VKRequest PrepareRequest (string p0, Com.VK.Sdk.Api.VKParameters p1)
+		{
+			if (id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_;
 #pragma warning disable 0169
 		static Delegate GetPrepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_Handler ()
@@ -141,6 +161,27 @@ namespace Com.VK.Sdk.Api.Methods
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiBase']/method[@name='prepareRequest' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.vk.sdk.api.VKParameters'] and parameter[3][@type='com.vk.sdk.api.VKParser']]"
+		[Register ("prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Lcom/vk/sdk/api/VKParser;)Lcom/vk/sdk/api/VKRequest;", "GetPrepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_Handler")]
+		protected virtual unsafe Com.VK.Sdk.Api.VKRequest PrepareRequest (string p0, Com.VK.Sdk.Api.VKParameters p1, Com.VK.Sdk.Api.VKParser p2)
+		{
+			if (id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_ == IntPtr.Zero)
+				id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_ = JNIEnv.GetMethodID (class_ref, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Lcom/vk/sdk/api/VKParser;)Lcom/vk/sdk/api/VKRequest;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Lcom/vk/sdk/api/VKParser;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_;
 #pragma warning disable 0169
 		static Delegate GetPrepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_Handler ()
@@ -163,6 +204,27 @@ namespace Com.VK.Sdk.Api.Methods
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiBase']/method[@name='prepareRequest' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.vk.sdk.api.VKParameters'] and parameter[3][@type='java.lang.Class']]"
+		[Register ("prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Ljava/lang/Class;)Lcom/vk/sdk/api/VKRequest;", "GetPrepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_Handler")]
+		protected virtual unsafe Com.VK.Sdk.Api.VKRequest PrepareRequest (string p0, Com.VK.Sdk.Api.VKParameters p1, Java.Lang.Class p2)
+		{
+			if (id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_ == IntPtr.Zero)
+				id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Ljava/lang/Class;)Lcom/vk/sdk/api/VKRequest;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return Java.Lang.Object.GetObject<Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Ljava/lang/Class;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiBase']/method[@name='getMethodsGroup' and count(parameter)=0]"
 		[Register ("getMethodsGroup", "()Ljava/lang/String;", "GetGetMethodsGroupHandler")]

@@ -213,6 +213,24 @@ namespace Com.VK.Sdk.Api.Methods
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getUploadServer_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='getUploadServer' and count(parameter)=1 and parameter[1][@type='long']]"
+		[global::Android.Runtime.Register ("getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;", "GetGetUploadServer_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetUploadServer (long p0)
+		{
+			if (id_getUploadServer_J == IntPtr.Zero)
+				id_getUploadServer_J = JNIEnv.GetMethodID (class_ref, "getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getUploadServer_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getUploadWallServer_J;
 #pragma warning disable 0169
 		static Delegate GetGetUploadWallServer_JHandler ()
@@ -228,6 +246,24 @@ namespace Com.VK.Sdk.Api.Methods
 			return JNIEnv.ToLocalJniHandle (__this.GetUploadWallServer (p0));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getUploadWallServer_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='getUploadWallServer' and count(parameter)=1 and parameter[1][@type='long']]"
+		[global::Android.Runtime.Register ("getUploadWallServer", "(J)Lcom/vk/sdk/api/VKRequest;", "GetGetUploadWallServer_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetUploadWallServer (long p0)
+		{
+			if (id_getUploadWallServer_J == IntPtr.Zero)
+				id_getUploadWallServer_J = JNIEnv.GetMethodID (class_ref, "getUploadWallServer", "(J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getUploadWallServer_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadWallServer", "(J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_save_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -248,6 +284,24 @@ namespace Com.VK.Sdk.Api.Methods
 			return __ret;
 		}
 
+		static IntPtr id_save_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='save' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSave_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Save (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_save_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_save_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_save_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_uploadDocRequest_Ljava_io_File_;
 #pragma warning disable 0169
 		static Delegate GetUploadDocRequest_Ljava_io_File_Handler ()
@@ -264,6 +318,24 @@ namespace Com.VK.Sdk.Api.Methods
 			global::Java.IO.File p0 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UploadDocRequest (p0));
 			return __ret;
+		}
+
+		static IntPtr id_uploadDocRequest_Ljava_io_File_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='uploadDocRequest' and count(parameter)=1 and parameter[1][@type='java.io.File']]"
+		[global::Android.Runtime.Register ("uploadDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;", "GetUploadDocRequest_Ljava_io_File_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest UploadDocRequest (global::Java.IO.File p0)
+		{
+			if (id_uploadDocRequest_Ljava_io_File_ == IntPtr.Zero)
+				id_uploadDocRequest_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "uploadDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_uploadDocRequest_Ljava_io_File_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploadDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_uploadDocRequest_Ljava_io_File_J;
@@ -287,6 +359,25 @@ namespace Com.VK.Sdk.Api.Methods
 			return __ret;
 		}
 
+		static IntPtr id_uploadDocRequest_Ljava_io_File_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='uploadDocRequest' and count(parameter)=2 and parameter[1][@type='java.io.File'] and parameter[2][@type='long']]"
+		[global::Android.Runtime.Register ("uploadDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;", "GetUploadDocRequest_Ljava_io_File_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest UploadDocRequest (global::Java.IO.File p0, long p1)
+		{
+			if (id_uploadDocRequest_Ljava_io_File_J == IntPtr.Zero)
+				id_uploadDocRequest_Ljava_io_File_J = JNIEnv.GetMethodID (class_ref, "uploadDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_uploadDocRequest_Ljava_io_File_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploadDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_uploadWallDocRequest_Ljava_io_File_;
 #pragma warning disable 0169
 		static Delegate GetUploadWallDocRequest_Ljava_io_File_Handler ()
@@ -302,6 +393,24 @@ namespace Com.VK.Sdk.Api.Methods
 			global::Java.IO.File p0 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UploadWallDocRequest (p0));
 			return __ret;
+		}
+
+		static IntPtr id_uploadWallDocRequest_Ljava_io_File_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='uploadWallDocRequest' and count(parameter)=1 and parameter[1][@type='java.io.File']]"
+		[global::Android.Runtime.Register ("uploadWallDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;", "GetUploadWallDocRequest_Ljava_io_File_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest UploadWallDocRequest (global::Java.IO.File p0)
+		{
+			if (id_uploadWallDocRequest_Ljava_io_File_ == IntPtr.Zero)
+				id_uploadWallDocRequest_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "uploadWallDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_uploadWallDocRequest_Ljava_io_File_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploadWallDocRequest", "(Ljava/io/File;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_uploadWallDocRequest_Ljava_io_File_J;
@@ -323,6 +432,25 @@ namespace Com.VK.Sdk.Api.Methods
 			global::Java.IO.File p0 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UploadWallDocRequest (p0, p1));
 			return __ret;
+		}
+
+		static IntPtr id_uploadWallDocRequest_Ljava_io_File_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiDocs']/method[@name='uploadWallDocRequest' and count(parameter)=2 and parameter[1][@type='java.io.File'] and parameter[2][@type='long']]"
+		[global::Android.Runtime.Register ("uploadWallDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;", "GetUploadWallDocRequest_Ljava_io_File_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest UploadWallDocRequest (global::Java.IO.File p0, long p1)
+		{
+			if (id_uploadWallDocRequest_Ljava_io_File_J == IntPtr.Zero)
+				id_uploadWallDocRequest_Ljava_io_File_J = JNIEnv.GetMethodID (class_ref, "uploadWallDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_uploadWallDocRequest_Ljava_io_File_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploadWallDocRequest", "(Ljava/io/File;J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 	}

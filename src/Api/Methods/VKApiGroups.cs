@@ -574,6 +574,22 @@ namespace Com.VK.Sdk.Api.Methods {
 #pragma warning restore 0169
 
 		static IntPtr id_leave_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiGroups']/method[@name='leave' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("leave", "(I)Lcom/vk/sdk/api/VKRequest;", "GetLeave_IHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Leave (int p0)
+		{
+			if (id_leave_I == IntPtr.Zero)
+				id_leave_I = JNIEnv.GetMethodID (class_ref, "leave", "(I)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_leave_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "leave", "(I)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_search_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169

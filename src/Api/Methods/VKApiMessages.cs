@@ -188,6 +188,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_get_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_get_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiMessages']/method[@name='get' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGet_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Get (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_get_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_get_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_get_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetGet_Lcom_vk_sdk_api_VKParameters_Handler ()
 		{
@@ -208,6 +224,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_getDialogs_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_getDialogs_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiMessages']/method[@name='getDialogs' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getDialogs", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetDialogs_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetDialogs (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getDialogs_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getDialogs_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getDialogs", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getDialogs_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDialogs", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetGetDialogs_Lcom_vk_sdk_api_VKParameters_Handler ()
 		{

@@ -188,6 +188,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_getUploadServer_J;
 		static IntPtr id_getUploadServer_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='getUploadServer' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;", "GetGetUploadServer_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetUploadServer (long p0)
+		{
+			if (id_getUploadServer_J == IntPtr.Zero)
+				id_getUploadServer_J = JNIEnv.GetMethodID (class_ref, "getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getUploadServer_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// A Java long (JNI type J) maps to a C# long, so the delegate takes long with no
@@ -208,6 +224,23 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_getUploadServer_JJ;
 		static IntPtr id_getUploadServer_JJ;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='getUploadServer' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='long']]"
+		[Register ("getUploadServer", "(JJ)Lcom/vk/sdk/api/VKRequest;", "GetGetUploadServer_JJHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetUploadServer (long p0, long p1)
+		{
+			if (id_getUploadServer_JJ == IntPtr.Zero)
+				id_getUploadServer_JJ = JNIEnv.GetMethodID (class_ref, "getUploadServer", "(JJ)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getUploadServer_JJ, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadServer", "(JJ)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetGetUploadServer_JJHandler ()
 		{
@@ -228,6 +261,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_getWallUploadServer_J;
 		static IntPtr id_getWallUploadServer_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='getWallUploadServer' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("getWallUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;", "GetGetWallUploadServer_JHandler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetWallUploadServer (long p0)
+		{
+			if (id_getWallUploadServer_J == IntPtr.Zero)
+				id_getWallUploadServer_J = JNIEnv.GetMethodID (class_ref, "getWallUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getWallUploadServer_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWallUploadServer", "(J)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetGetWallUploadServer_JHandler ()
 		{
@@ -248,6 +297,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_save_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_save_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='save' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSave_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Save (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_save_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_save_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_save_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetSave_Lcom_vk_sdk_api_VKParameters_Handler ()
 		{
@@ -270,6 +335,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_saveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_saveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='saveMessagesPhoto' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("saveMessagesPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSaveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest SaveMessagesPhoto (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_saveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_saveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "saveMessagesPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_saveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveMessagesPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetSaveMessagesPhoto_Lcom_vk_sdk_api_VKParameters_Handler ()
 		{
@@ -288,6 +369,22 @@ namespace Com.VK.Sdk.Api.Methods
 
 		static Delegate cb_saveWallPhoto_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_saveWallPhoto_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiPhotos']/method[@name='saveWallPhoto' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("saveWallPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSaveWallPhoto_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest SaveWallPhoto (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_saveWallPhoto_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_saveWallPhoto_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "saveWallPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_saveWallPhoto_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveWallPhoto", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate GetSaveWallPhoto_Lcom_vk_sdk_api_VKParameters_Handler ()
 		{

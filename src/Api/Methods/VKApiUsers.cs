@@ -249,6 +249,22 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		[Register ("get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGet_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest Get (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_get_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_get_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getFollowers_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetFollowers_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -267,6 +283,22 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		[Register ("getFollowers", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetFollowers_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest GetFollowers (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getFollowers_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getFollowers_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getFollowers", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFollowers_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFollowers", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSubscriptions_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetSubscriptions_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -284,6 +316,22 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getSubscriptions", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetSubscriptions_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest GetSubscriptions (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getSubscriptions_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getSubscriptions_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getSubscriptions", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSubscriptions_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubscriptions", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isAppUser;
 #pragma warning disable 0169
@@ -336,6 +384,22 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		[Register ("isAppUser", "(I)Lcom/vk/sdk/api/VKRequest;", "GetIsAppUser_IHandler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest IsAppUser (int p0)
+		{
+			if (id_isAppUser_I == IntPtr.Zero)
+				id_isAppUser_I = JNIEnv.GetMethodID (class_ref, "isAppUser", "(I)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_isAppUser_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAppUser", "(I)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_report_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetReport_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -354,6 +418,22 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		[Register ("report", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetReport_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest Report (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_report_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_report_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "report", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_report_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "report", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_search_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetSearch_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -371,6 +451,22 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSearch_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public unsafe virtual global::Com.VK.Sdk.Api.VKRequest Search (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_search_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_search_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_search_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 #pragma warning disable 0169
 		static IntPtr id_get_Lcom_vk_sdk_api_VKParameters_;

@@ -167,6 +167,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='addComment' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("addComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetAddComment_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest AddComment (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_addComment_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_addComment_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "addComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_addComment_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_delete_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_delete_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetDelete_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -188,6 +205,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='delete' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetDelete_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Delete (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_delete_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_delete_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_delete_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_deleteComment_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_deleteComment_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetDeleteComment_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -203,6 +237,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DeleteComment (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='deleteComment' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("deleteComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetDeleteComment_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest DeleteComment (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_deleteComment_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_deleteComment_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "deleteComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_deleteComment_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_edit_Lcom_vk_sdk_api_VKParameters_;
@@ -222,6 +273,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='edit' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetEdit_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Edit (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_edit_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_edit_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_edit_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_editComment_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_editComment_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetEditComment_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -237,6 +305,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.EditComment (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='editComment' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("editComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetEditComment_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest EditComment (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_editComment_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_editComment_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "editComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_editComment_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "editComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_get_Lcom_vk_sdk_api_VKParameters_;
@@ -260,6 +345,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='get' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGet_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Get (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_get_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_get_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_get_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getById_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_getById_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetGetById_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -275,6 +377,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetById (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='getById' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetById_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetById (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getById_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getById_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getById_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_getComments_Lcom_vk_sdk_api_VKParameters_;
@@ -294,6 +413,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='getComments' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("getComments", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetComments_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetComments (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getComments_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getComments_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getComments", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getComments_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getComments", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getReposts_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_getReposts_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetGetReposts_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -309,6 +445,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetReposts (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='getReposts' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("getReposts", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetReposts_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetReposts (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getReposts_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getReposts_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getReposts", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_getReposts_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReposts", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -332,6 +485,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='post' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("post", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetPost_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Post (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_post_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_post_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_post_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_reportComment_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_reportComment_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetReportComment_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -347,6 +517,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReportComment (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='reportComment' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("reportComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetReportComment_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest ReportComment (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_reportComment_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_reportComment_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "reportComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_reportComment_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		static Delegate cb_reportPost_Lcom_vk_sdk_api_VKParameters_;
@@ -366,6 +553,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='reportPost' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("reportPost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetReportPost_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest ReportPost (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_reportPost_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_reportPost_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "reportPost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_reportPost_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportPost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_repost_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_repost_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetRepost_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -381,6 +585,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Repost (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='repost' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("repost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetRepost_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Repost (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_repost_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_repost_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "repost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_repost_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "repost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -404,6 +625,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='restore' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetRestore_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Restore (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_restore_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_restore_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_restore_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_restoreComment_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_restoreComment_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetRestoreComment_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -421,6 +659,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='restoreComment' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("restoreComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetRestoreComment_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest RestoreComment (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_restoreComment_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_restoreComment_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "restoreComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_restoreComment_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restoreComment", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_savePost_Lcom_vk_sdk_api_VKParameters_;
 		static IntPtr id_savePost_Lcom_vk_sdk_api_VKParameters_;
 		static Delegate GetSavePost_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -436,6 +691,23 @@ namespace Com.VK.Sdk.Api.Methods {
 			global::Com.VK.Sdk.Api.VKParameters p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKParameters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SavePost (p0));
 			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiWall']/method[@name='savePost' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[global::Android.Runtime.Register ("savePost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSavePost_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest SavePost (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_savePost_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_savePost_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "savePost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod  (Handle, id_savePost_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "savePost", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 	}

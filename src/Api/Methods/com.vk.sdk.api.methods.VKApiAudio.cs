@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.VK.Sdk.Api.Methods {
 	[global::Android.Runtime.Register ("com/vk/sdk/api/methods/VKApiAudio", DoNotGenerateAcw=true)]
-	public partial class VKApiAudio : global::Com.VK.Sdk.Api.VKApiBase {
+	public partial class VKApiAudio : global::Com.VK.Sdk.Api.Methods.VKApiBase {
 
 		/// <summary>
 		/// Binds the Java class com.vk.sdk.api.methods.VKApiAudio. Each member calls the Java
@@ -364,6 +364,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_add_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='add' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("add", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetAdd_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Add (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_add_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_add_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "add", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_add_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_addAlbum_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetAddAlbum_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -384,6 +402,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_addAlbum_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='addAlbum' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("addAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetAddAlbum_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest AddAlbum (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_addAlbum_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_addAlbum_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "addAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_addAlbum_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_delete_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -406,6 +442,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_delete_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='delete' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetDelete_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Delete (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_delete_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_delete_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_delete_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_deleteAlbum_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetDeleteAlbum_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -426,6 +480,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_deleteAlbum_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='deleteAlbum' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("deleteAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetDeleteAlbum_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest DeleteAlbum (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_deleteAlbum_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_deleteAlbum_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "deleteAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_deleteAlbum_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_edit_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -448,6 +520,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_edit_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='edit' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetEdit_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Edit (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_edit_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_edit_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_edit_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "edit", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_editAlbum_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetEditAlbum_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -468,6 +558,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_editAlbum_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='editAlbum' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("editAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetEditAlbum_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest EditAlbum (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_editAlbum_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_editAlbum_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "editAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_editAlbum_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "editAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cache for the no-argument get(). The get(VKParameters) overload uses
@@ -537,6 +645,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_get_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='get' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGet_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Get (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_get_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_get_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getAlbums_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetAlbums_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -558,6 +684,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getAlbums_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getAlbums' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getAlbums", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetAlbums_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetAlbums (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getAlbums_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getAlbums_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getAlbums", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getAlbums_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAlbums", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getBroadcastList_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -581,6 +725,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getBroadcastList_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getBroadcastList' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getBroadcastList", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetBroadcastList_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetBroadcastList (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getBroadcastList_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getBroadcastList_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getBroadcastList", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getBroadcastList_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBroadcastList", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getById_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetById_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -601,6 +763,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getById_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getById' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetById_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetById (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getById_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getById_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getById_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getById", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getCount_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -623,6 +803,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getCount_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getCount' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getCount", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetCount_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetCount (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getCount_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getCount_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getCount", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getCount_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCount", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLyrics_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetLyrics_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -643,6 +841,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLyrics_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getLyrics' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getLyrics", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetLyrics_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetLyrics (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getLyrics_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getLyrics_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getLyrics", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getLyrics_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLyrics", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getPopular_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -666,6 +882,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getPopular_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getPopular' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getPopular", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetPopular_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetPopular (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getPopular_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getPopular_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getPopular", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getPopular_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPopular", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getRecommendations_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetGetRecommendations_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -687,6 +921,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getRecommendations_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getRecommendations' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getRecommendations", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetRecommendations_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetRecommendations (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getRecommendations_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getRecommendations_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getRecommendations", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getRecommendations_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRecommendations", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getUploadServer_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -710,6 +962,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getUploadServer_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='getUploadServer' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("getUploadServer", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetGetUploadServer_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest GetUploadServer (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_getUploadServer_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_getUploadServer_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "getUploadServer", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_getUploadServer_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUploadServer", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_moveToAlbum_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetMoveToAlbum_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -730,6 +1000,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_moveToAlbum_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='moveToAlbum' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("moveToAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetMoveToAlbum_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest MoveToAlbum (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_moveToAlbum_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_moveToAlbum_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "moveToAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_moveToAlbum_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "moveToAlbum", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_reorder_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -752,6 +1040,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_reorder_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='reorder' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("reorder", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetReorder_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Reorder (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_reorder_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_reorder_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "reorder", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_reorder_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reorder", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_restore_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetRestore_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -772,6 +1078,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_restore_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='restore' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetRestore_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Restore (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_restore_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_restore_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_restore_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restore", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_save_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -794,6 +1118,24 @@ namespace Com.VK.Sdk.Api.Methods {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_save_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='save' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSave_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Save (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_save_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_save_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_save_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "save", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_search_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
 		static Delegate GetSearch_Lcom_vk_sdk_api_VKParameters_Handler ()
@@ -814,6 +1156,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_search_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='search' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSearch_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest Search (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_search_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_search_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_search_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "search", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setBroadcast_Lcom_vk_sdk_api_VKParameters_;
 #pragma warning disable 0169
@@ -836,6 +1196,24 @@ namespace Com.VK.Sdk.Api.Methods {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setBroadcast_Lcom_vk_sdk_api_VKParameters_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']/method[@name='setBroadcast' and count(parameter)=1 and parameter[1][@type='com.vk.sdk.api.VKParameters']]"
+		[Register ("setBroadcast", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;", "GetSetBroadcast_Lcom_vk_sdk_api_VKParameters_Handler")]
+		public virtual unsafe global::Com.VK.Sdk.Api.VKRequest SetBroadcast (global::Com.VK.Sdk.Api.VKParameters p0)
+		{
+			if (id_setBroadcast_Lcom_vk_sdk_api_VKParameters_ == IntPtr.Zero)
+				id_setBroadcast_Lcom_vk_sdk_api_VKParameters_ = JNIEnv.GetMethodID (class_ref, "setBroadcast", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_setBroadcast_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBroadcast", "(Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 	}
 }
