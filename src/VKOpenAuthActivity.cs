@@ -23,7 +23,7 @@ namespace Com.VK.Sdk
 		[global::Android.Runtime.Register("VK_EXTRA_TOKEN_DATA")]
 		public const string VkExtraTokenData = "extra-token-data";
 		[global::Android.Runtime.Register("VK_EXTRA_VALIDATION_REQUEST")]
-		public const string VkExtraValidationRequest = "extra-validation-reques";
+		public const string VkExtraValidationRequest = "extra-validation-request";
 		[global::Android.Runtime.Register("VK_EXTRA_VALIDATION_URL")]
 		public const string VkExtraValidationUrl = "extra-validation-url";
 		[global::Android.Runtime.Register("VK_RESULT_INTENT_NAME")]

@@ -246,8 +246,35 @@ namespace Com.VK.Sdk {
 
 		static IntPtr id_onAccessDenied_Lcom_vk_sdk_api_VKError_;
 
+		public override unsafe void OnAccessDenied (global::Com.VK.Sdk.Api.VKError p0)
+		{
+			if (id_onAccessDenied_Lcom_vk_sdk_api_VKError_ == IntPtr.Zero)
+				id_onAccessDenied_Lcom_vk_sdk_api_VKError_ = JNIEnv.GetMethodID (class_ref, "onAccessDenied", "(Lcom/vk/sdk/api/VKError;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAccessDenied_Lcom_vk_sdk_api_VKError_, __args);
+		}
+
 		static IntPtr id_onCaptchaError_Lcom_vk_sdk_api_VKError_;
 
+		public override unsafe void OnCaptchaError (global::Com.VK.Sdk.Api.VKError p0)
+		{
+			if (id_onCaptchaError_Lcom_vk_sdk_api_VKError_ == IntPtr.Zero)
+				id_onCaptchaError_Lcom_vk_sdk_api_VKError_ = JNIEnv.GetMethodID (class_ref, "onCaptchaError", "(Lcom/vk/sdk/api/VKError;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCaptchaError_Lcom_vk_sdk_api_VKError_, __args);
+		}
+
 		static IntPtr id_onTokenExpired_Lcom_vk_sdk_VKAccessToken_;
+
+		public override unsafe void OnTokenExpired (global::Com.VK.Sdk.VKAccessToken p0)
+		{
+			if (id_onTokenExpired_Lcom_vk_sdk_VKAccessToken_ == IntPtr.Zero)
+				id_onTokenExpired_Lcom_vk_sdk_VKAccessToken_ = JNIEnv.GetMethodID (class_ref, "onTokenExpired", "(Lcom/vk/sdk/VKAccessToken;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onTokenExpired_Lcom_vk_sdk_VKAccessToken_, __args);
+		}
 	}
 }

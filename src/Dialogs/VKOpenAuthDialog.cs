@@ -301,6 +301,23 @@ namespace Com.VK.Sdk.Dialogs
 		}
 #pragma warning restore 0169
 
+		[Register ("onDismiss", "(Landroid/content/DialogInterface;)V", "GetOnDismiss_Landroid_content_DialogInterface_Handler")]
+		public virtual void OnDismiss (global::Android.Content.IDialogInterface p0)
+		{
+			if (id_onDismiss_Landroid_content_DialogInterface_ == IntPtr.Zero)
+				id_onDismiss_Landroid_content_DialogInterface_ = JNIEnv.GetMethodID (class_ref, "onDismiss", "(Landroid/content/DialogInterface;)V");
+			try {
+
+				// A subclass reaches the Java onDismiss nonvirtually, so that its own Java peer,
+				// whose onDismiss comes back here, is not called again.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDismiss_Landroid_content_DialogInterface_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDismiss", "(Landroid/content/DialogInterface;)V"), new JValue (p0));
+			} finally {
+			}
+		}
+
 		static Delegate cb_show_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_;
 		static IntPtr id_show_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_;
 #pragma warning disable 0169
@@ -324,6 +341,21 @@ namespace Com.VK.Sdk.Dialogs
 			__this.Show (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("show", "(Landroid/app/Activity;Landroid/os/Bundle;ILcom/vk/sdk/api/VKError;)V", "GetShow_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_Handler")]
+		public virtual void Show (global::Android.App.Activity p0, global::Android.OS.Bundle p1, int p2, global::Com.VK.Sdk.Api.VKError p3)
+		{
+			if (id_show_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_ == IntPtr.Zero)
+				id_show_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_ = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/app/Activity;Landroid/os/Bundle;ILcom/vk/sdk/api/VKError;)V");
+			try {
+				// The arguments follow the signature's order: activity, bundle, request code, error.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_show_Landroid_app_Activity_Landroid_os_Bundle_ILcom_vk_sdk_api_VKError_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "show", "(Landroid/app/Activity;Landroid/os/Bundle;ILcom/vk/sdk/api/VKError;)V"), new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+			}
+		}
 
 		[Register ("com/vk/sdk/dialogs/VKOpenAuthDialog$OAuthWebViewClient", DoNotGenerateAcw=true)]
 		public class OAuthWebViewClient : global::Android.Webkit.WebViewClient {

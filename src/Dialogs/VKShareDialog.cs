@@ -271,9 +271,9 @@ namespace Com.VK.Sdk.Dialogs {
 						SetHandle (
 								JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;)V", new JValue (native_p0), new JValue (native_p1)),
 								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;)V", new JValue (native_p0), new JValue (native_p1));
 						JNIEnv.DeleteLocalRef (native_p0);
 						JNIEnv.DeleteLocalRef (native_p1);
-						JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;)V", new JValue (native_p0), new JValue (native_p1));
 						return;
 					}
 
@@ -282,9 +282,9 @@ namespace Com.VK.Sdk.Dialogs {
 					SetHandle (
 							JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)),
 							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
 				} finally {
 				}
 			}
@@ -679,6 +679,46 @@ namespace Com.VK.Sdk.Dialogs {
 			// its Handle is what Java receives.
 			global::Com.VK.Sdk.Dialogs.VKShareDialog __result = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Dialogs.VKShareDialog> (JNIEnv.CallObjectMethod (Handle, id_setShareDialogListener_Lcom_vk_sdk_dialogs_VKShareDialog_VKShareDialogListener_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			return __result;
+		}
+
+		/// <summary>
+		/// The three events share one implementor, kept weakly here and set on the Java dialog with
+		/// SetShareDialogListener, so it takes the place of a listener set before.
+		/// </summary>
+		WeakReference weak_implementor_SetShareDialogListener;
+
+		public event EventHandler VkShareCancel {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, __CreateIVKShareDialogListenerImplementor, __v => SetShareDialogListener (__v), (__h) => __h.OnVkShareCancelHandler += value);
+			}
+			remove {
+				// Once no handler of any of the three events is left, the Java listener is cleared.
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, IVKShareDialogListenerImplementor.__IsEmpty, __v => SetShareDialogListener (null), (__h) => __h.OnVkShareCancelHandler -= value);
+			}
+		}
+
+		public event EventHandler<VKShareDialog.VkShareCompleteEventArgs> VkShareComplete {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, __CreateIVKShareDialogListenerImplementor, __v => SetShareDialogListener (__v), (__h) => __h.OnVkShareCompleteHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, IVKShareDialogListenerImplementor.__IsEmpty, __v => SetShareDialogListener (null), (__h) => __h.OnVkShareCompleteHandler -= value);
+			}
+		}
+
+		public event EventHandler<VKShareDialog.VkShareErrorEventArgs> VkShareError {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, __CreateIVKShareDialogListenerImplementor, __v => SetShareDialogListener (__v), (__h) => __h.OnVkShareErrorHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.VK.Sdk.Dialogs.VKShareDialog.IVKShareDialogListener, IVKShareDialogListenerImplementor>(ref weak_implementor_SetShareDialogListener, IVKShareDialogListenerImplementor.__IsEmpty, __v => SetShareDialogListener (null), (__h) => __h.OnVkShareErrorHandler -= value);
+			}
+		}
+
+		IVKShareDialogListenerImplementor __CreateIVKShareDialogListenerImplementor ()
+		{
+			// The dialog is the sender that the handlers receive.
+			return new IVKShareDialogListenerImplementor (this);
 		}
 
 		static Delegate cb_setText_Ljava_lang_CharSequence_;

@@ -222,7 +222,7 @@ namespace Java.Lang {
 			static Delegate Connect (string connector, Type declaring)
 			{
 				var parts = connector.Split (new [] { ':' }, 2);
-				var owner = parts.Length == 2 ? Type.GetType (parts [1]) : declaring;
+				var owner = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+')) : declaring;
 				var method = owner?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 				return (Delegate) method?.Invoke (null, null);
 			}
