@@ -287,7 +287,7 @@ namespace Java.Lang {
 			public static Type InvokerOf (Type type)
 			{
 				var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-				string name = type.IsInterface && !string.IsNullOrEmpty (reg?.Connector) ? reg.Connector : type.FullName + "Invoker";
+				string name = type.IsInterface && !string.IsNullOrEmpty (reg?.Connector) ? reg.Connector.Replace ('/', '+') : type.FullName + "Invoker";
 				return type.Assembly.GetType (name)
 					?? type.Assembly.GetType (type.Namespace + "." + type.Name + "Invoker")
 					?? throw new TypeLoadException ("No invoker for " + type.FullName);
