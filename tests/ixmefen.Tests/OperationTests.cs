@@ -19,19 +19,30 @@ public class OperationTests
 	static readonly IExecutorService Executor = Executors.NewSingleThreadExecutor ();
 	const int Timeout = 5000;
 
-	/// <summary>A photo upload of one file, as a user writes one.</summary>
+	/// <summary>A photo upload of one file to a group's wall, as a user writes one.</summary>
 	sealed class WallPhotoUpload : VKUploadPhotoBase
 	{
-		public WallPhotoUpload (string file)
+		readonly long group;
+		public VKRequest SaveRequest;
+
+		public WallPhotoUpload (string file, long group = 1)
 		{
+			this.group = group;
 			MImages = new [] { new Java.IO.File (file) };
 		}
 
 		public VKJsonOperation UploadTo (string url) => GetUploadOperation (url);
 
-		protected override VKRequest ServerRequest => throw new NotImplementedException ();
+		protected override VKRequest ServerRequest => VKApi.Photos ().GetWallUploadServer (group);
 
-		protected override VKRequest GetSaveRequest (JSONObject uploaded) => throw new NotImplementedException ();
+		protected override VKRequest GetSaveRequest (JSONObject uploaded)
+		{
+			var parameters = new VKParameters ();
+			parameters.Put ("group_id", group);
+			foreach (var name in new [] { "server", "photo", "hash" })
+				parameters.Put (name, uploaded.GetString (name));
+			return SaveRequest = VKApi.Photos ().SaveWallPhoto (parameters);
+		}
 	}
 
 	/// <summary>Hears a JSON operation: the first answer it gets, the operation it came from, and how many it got.</summary>
@@ -134,6 +145,50 @@ public class OperationTests
 	}
 
 	[Fact]
+	public void UploadAsksForTheAddressPostsTheFileThereAndSavesWhatTheUploadAnswered ()
+	{
+		using var server = new LoopbackServer ();
+		Java.Lang.JavaSystem.SetProperty ("ixmefen.api", server.Address);
+		const string photo = "the photo";
+		var upload = new WallPhotoUpload (TempFile (photo), 42);
+		var operation = upload.Operation;
+		var finished = new ManualResetEventSlim ();
+		operation.Complete += (s, e) => finished.Set ();
+
+		operation.Start (Executor);
+
+		Assert.True (finished.Wait (Timeout));
+		var saved = Assert.IsType<VKResponse> (operation.ResultObject);
+		Assert.Same (upload.SaveRequest, saved.Request);
+		Assert.Equal (server.LastAnswer, saved.ResponseString);
+		Assert.Equal ("photos.saveWallPhoto", saved.Json.GetString ("method"));
+		Assert.Equal ("42", saved.Json.GetString ("group_id"));
+		Assert.Equal (photo.Length + " bytes", saved.Json.GetString ("photo"));
+		Assert.Equal (Sha256 (photo), saved.Json.GetString ("hash"));
+		Assert.Equal (3, server.Requests);
+	}
+
+	[Fact]
+	public void FailingUploadStepEndsTheUploadWithItsError ()
+	{
+		using var server = new LoopbackServer ();
+		Java.Lang.JavaSystem.SetProperty ("ixmefen.api", server.Address);
+		foreach (var (upload, exception) in new [] {
+				(new WallPhotoUpload (TempFile ("photo"), -1), "org.json.JSONException"),
+				(new WallPhotoUpload ("/no/such/photo"), "java.nio.file.NoSuchFileException") }) {
+			var operation = upload.Operation;
+			var finished = new ManualResetEventSlim ();
+			operation.Complete += (s, e) => finished.Set ();
+
+			operation.Start (Executor);
+
+			Assert.True (finished.Wait (Timeout));
+			Assert.Contains (exception, Assert.IsType<VKError> (operation.ResultObject).ToString ());
+			Assert.Null (upload.SaveRequest);
+		}
+	}
+
+	[Fact]
 	public void FailedFetchOrAnswerThatIsNotJsonReachesTheListenerAsTheErrorOfItsException ()
 	{
 		using var server = new LoopbackServer ();
@@ -188,9 +243,10 @@ public class OperationTests
 
 /// <summary>
 /// A loopback HTTP server that answers from what it receives, until disposed: /upload gets a
-/// description of the bytes posted to it; GET /method/&lt;name&gt; gets a "response" naming an upload
-/// address on this server for a name ending in UploadServer, else echoing the method and its
-/// parameters; /text gets plain text; any other path 404. "delay=ms" in the query delays the answer.
+/// description of the bytes posted to it; GET /method/&lt;name&gt; gets an "error" for a negative
+/// group_id, else a "response" naming an upload address on this server for a name ending in
+/// UploadServer, else echoing the method and its parameters; /text gets plain text; any other path
+/// 404. "delay=ms" in the query delays the answer.
 /// </summary>
 sealed class LoopbackServer : IDisposable
 {
@@ -245,6 +301,8 @@ sealed class LoopbackServer : IDisposable
 			answer = "plain text, not JSON";
 		else if (path == "/upload")
 			answer = JsonSerializer.Serialize (new { server = "1", photo = body.Length + " bytes", hash = Convert.ToHexString (SHA256.HashData (body.ToArray ())).ToLowerInvariant () });
+		else if (path.StartsWith ("/method/") && query ["group_id"]?.StartsWith ('-') == true)
+			answer = JsonSerializer.Serialize (new { error = new { error_msg = "no group " + query ["group_id"] } });
 		else if (path.StartsWith ("/method/") && path.EndsWith ("UploadServer"))
 			answer = JsonSerializer.Serialize (new { response = new { upload_url = Address + "/upload" } });
 		else if (path.StartsWith ("/method/"))

@@ -4,6 +4,10 @@ package com.vk.sdk.api;
 public class VKError {
     private final Exception exception;
 
+    public VKError() {
+        this(null);
+    }
+
     public VKError(Exception exception) {
         this.exception = exception;
     }
