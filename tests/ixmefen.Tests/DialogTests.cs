@@ -1,4 +1,3 @@
-using System.Reflection;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -42,19 +41,11 @@ public class DialogTests
 		}
 	}
 
-	// Errors, images and photos reach a user from the SDK; here they are made as the SDK makes them.
-	static T Make<T> () where T : Java.Lang.Object
-	{
-		IntPtr h = JNIEnv.StartCreateInstance (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name, "()V");
-		JNIEnv.FinishCreateInstance (h, "()V");
-		return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
-	}
-
 	[Fact]
 	public void ShareDialogKeepsWhatItIsGivenAndTellsItsListenerThenItsEventsWhenCancelled ()
 	{
-		var images = new [] { Make<VKUploadImage> (), Make<VKUploadImage> () };
-		var photos = Make<VKPhotoArray> ();
+		var images = new [] { JavaMade.New<VKUploadImage> (), JavaMade.New<VKUploadImage> () };
+		var photos = JavaMade.New<VKPhotoArray> ();
 		var listener = new ShareListener ();
 		var dialog = new VKShareDialog ();
 
@@ -113,7 +104,7 @@ public class DialogTests
 	public void CaptchaDialogShownForAnErrorTellsTheCSharpListenerWhenDismissed ()
 	{
 		var listener = new DismissListener ();
-		new VKCaptchaDialog (Make<VKError> ()).Show (new VKServiceActivity (), listener);
+		new VKCaptchaDialog (JavaMade.New<VKError> ()).Show (new VKServiceActivity (), listener);
 		var shown = AlertDialog.ShowingDialogs.Last ();
 		Assert.Empty (listener.Dismissed);
 
@@ -128,7 +119,7 @@ public class DialogTests
 	{
 		VKSdk.Logout ();
 		var bundle = new Bundle ();
-		var error = Make<VKError> ();
+		var error = JavaMade.New<VKError> ();
 		int code = VKServiceActivity.VKServiceType.Authorization.OuterCode;
 		var dialog = new AuthDialog ();
 

@@ -7,14 +7,6 @@ namespace Ixmefen.Tests;
 
 public class ModelTests
 {
-	// A model as Java hands it over: built by its Java class, then wrapped.
-	static T FromJava<T> (string jniClass) where T : class, IJavaObject
-	{
-		IntPtr handle = JNIEnv.StartCreateInstance (jniClass, "()V");
-		JNIEnv.FinishCreateInstance (handle, "()V");
-		return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
-	}
-
 	static Java.Lang.Object ThroughParcel (IParcelable model, IParcelableCreator creator)
 	{
 		var parcel = Parcel.Obtain ();
@@ -39,14 +31,14 @@ public class ModelTests
 	public void FieldsSetOnAPostAndAUserAreReadBackFromJavaWithTheirTypes ()
 	{
 		var history = new VKApiCommunityArray ();
-		var attachments = FromJava<VKAttachments> ("com/vk/sdk/api/model/VKAttachments");
-		var geo = FromJava<VKApiPlace> ("com/vk/sdk/api/model/VKApiPlace");
+		var attachments = JavaMade.New<VKAttachments> ();
+		var geo = JavaMade.New<VKApiPlace> ();
 		var post = new VKApiPost {
 			ToId = -5, FromId = 12, Date = 1700000000123L, Text = "Hello", PostType = "copy",
 			LikesCount = 3, CanLike = true, UserReposted = true,
 			CopyHistory = history, Attachments = attachments, Geo = geo,
 		};
-		var photo = FromJava<VKPhotoSizes> ("com/vk/sdk/api/model/VKPhotoSizes");
+		var photo = JavaMade.New<VKPhotoSizes> ();
 		var user = new VKApiUser { FirstName = "Ada", LastName = "Lovelace", Online = true, Photo = photo, Photo100 = "ada.jpg" };
 
 		Assert.Equal ("com.vk.sdk.api.model.VKApiCommunityArray", JNIEnv.GetClassNameFromInstance (history.Handle));
@@ -77,7 +69,7 @@ public class ModelTests
 	[Fact]
 	public void ModelsWrittenToAParcelComeBackEqualFromTheirCreator ()
 	{
-		var geo = FromJava<VKApiPlace> ("com/vk/sdk/api/model/VKApiPlace");
+		var geo = JavaMade.New<VKApiPlace> ();
 		var post = new VKApiPost { ToId = -5, Date = 1700000000123L, Text = "Hi", FriendsOnly = true, RepostsCount = 9, Geo = geo, CopyHistory = new VKApiCommunityArray () };
 		Assert.Equal (0, post.DescribeContents ());
 

@@ -1,0 +1,15 @@
+using System.Reflection;
+using Android.Runtime;
+
+namespace Ixmefen.Tests;
+
+static class JavaMade
+{
+	// An object as the SDK hands it over: built by its own Java class, then wrapped.
+	public static T New<T> () where T : Java.Lang.Object
+	{
+		IntPtr h = JNIEnv.StartCreateInstance (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name, "()V");
+		JNIEnv.FinishCreateInstance (h, "()V");
+		return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
+	}
+}
