@@ -111,6 +111,8 @@ namespace Android.Runtime {
 			throw Java.Lang.Throwable.FromLocalJniHandle (ex);
 		}
 
+		static IntPtr runtime_exception_class;
+
 		/// <summary>Makes <paramref name="error"/> the pending exception of the calling Java code.</summary>
 		internal static void ThrowToJava (System.Exception error)
 		{
@@ -119,7 +121,7 @@ namespace Android.Runtime {
 				((delegate* unmanaged<IntPtr, IntPtr, int>) t [13]) (e, jt.Handle);
 				return;
 			}
-			IntPtr cls = FindClass ("java/lang/RuntimeException");
+			IntPtr cls = FindClass ("java/lang/RuntimeException", ref runtime_exception_class);
 			IntPtr msg = Marshal.StringToCoTaskMemUTF8 (error.GetType ().FullName + ": " + error.Message);
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) t [14]) (e, cls, msg);
 			Marshal.FreeCoTaskMem (msg);
