@@ -33,12 +33,34 @@ public class DialogTests
 		public Bundle Bundle => MBundle;
 		public VKError Error => MVkError;
 		public AlertDialog Alert => MAlertDialog;
+		public Android.Webkit.WebView View => MWebView;
 
 		public void SetResult (int resultCode, Intent data)
 		{
 			MResCode = resultCode;
 			MData = data;
 		}
+	}
+
+	/// <summary>A subclass whose Java peer is not written: it is created from its bound Java class.</summary>
+	class AuthActivity : VKOpenAuthActivity
+	{
+		public Android.Webkit.WebView View { get => MWebView; set => MWebView = value; }
+	}
+
+	[Fact]
+	public void SubclassWithoutAWrittenPeerReadsBackTheWebViewItIsGiven ()
+	{
+		var dialog = new AuthDialog ();
+		dialog.Show (new VKServiceActivity (), new Bundle (), 0, null);
+		var activity = new AuthActivity ();
+		Assert.Null (activity.View);
+
+		activity.View = dialog.View;
+
+		Assert.NotNull (dialog.View);
+		Assert.Same (dialog.View, activity.View);
+		dialog.Alert.Dismiss ();
 	}
 
 	[Fact]

@@ -66,6 +66,18 @@ public class OperationTests
 		public T Wait<T> () where T : class => Assert.IsType<T> (Answer.Task.WaitAsync (TimeSpan.FromMilliseconds (Timeout)).Result);
 	}
 
+	/// <summary>Hears an image operation: the operation and the answer of its first call.</summary>
+	sealed class ImageListener : VKImageOperation.VKImageOperationListener
+	{
+		public readonly TaskCompletionSource<(Java.Lang.Object, Java.Lang.Object)> Heard = new (TaskCreationOptions.RunContinuationsAsynchronously);
+
+		public override void OnComplete (Java.Lang.Object operation, Java.Lang.Object response) => Heard.TrySetResult ((operation, response));
+
+		public override void OnError (Java.Lang.Object operation, VKError error) => Heard.TrySetResult ((operation, error));
+
+		public (Java.Lang.Object, Java.Lang.Object) Wait () => Heard.Task.WaitAsync (TimeSpan.FromMilliseconds (Timeout)).Result;
+	}
+
 	/// <summary>An operation of the user's own: it runs a JSON operation and finishes when that completes.</summary>
 	sealed class Job : VKAbstractOperation
 	{
@@ -205,6 +217,28 @@ public class OperationTests
 			var error = listener.Wait<VKError> ();
 			Assert.Contains (exception, error.ToString ());
 			Assert.Same (operation, listener.Operation);
+		}
+	}
+
+	[Fact]
+	public void ImageOperationTellsACSharpImageListenerItsBytesOrItsError ()
+	{
+		using var server = new LoopbackServer ();
+		foreach (var (url, complete) in new [] {
+				(server.Address + "/text", true),
+				("http://127.0.0.1:" + LoopbackServer.ClosedPort () + "/image", false) }) {
+			var operation = JavaMade.New<VKImageOperation> ("(Ljava/lang/String;)V", new Android.Runtime.JValue (new Java.Lang.String (url)));
+			var listener = new ImageListener ();
+			operation.SetImageOperationListener (listener);
+
+			operation.Start (Executor);
+
+			var (heard, answer) = listener.Wait ();
+			Assert.Same (operation, heard);
+			if (complete)
+				Assert.Equal (Encoding.UTF8.GetBytes (server.LastAnswer), operation.GetResponseData ());
+			else
+				Assert.Contains ("java.net.ConnectException", Assert.IsType<VKError> (answer).ToString ());
 		}
 	}
 

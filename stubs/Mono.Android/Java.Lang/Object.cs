@@ -82,7 +82,8 @@ namespace Java.Lang {
 
 		/// <summary>
 		/// The Java class created for a managed type: its own registered name, else the Java peer of
-		/// its nearest bound base class (mono/…), or of the first bound interface it implements.
+		/// its nearest bound base class (mono/…) or, where no peer is written, that class itself,
+		/// else the Java peer of the first bound interface it implements.
 		/// </summary>
 		public static string JavaClassNameOf (Type type)
 		{
@@ -93,10 +94,21 @@ namespace Java.Lang {
 			while (bound.GetCustomAttribute<RegisterAttribute> (false) == null)
 				bound = bound.BaseType;
 			string name = bound.GetCustomAttribute<RegisterAttribute> (false).Name;
+			string peer = "mono/" + name.Replace ('$', '_');
 			if (name != "java/lang/Object")
-				return "mono/" + name.Replace ('$', '_');
+				return HasClass (peer) ? peer : name;
 			var iface = type.GetInterfaces ().Select (i => i.GetCustomAttribute<RegisterAttribute> (false)).FirstOrDefault (r => r != null);
 			return iface == null ? name : "mono/" + iface.Name.Replace ('$', '_') + "Implementor";
+		}
+
+		static bool HasClass (string name)
+		{
+			try {
+				JNIEnv.DeleteGlobalRef (JNIEnv.FindClass (name));
+				return true;
+			} catch (Throwable) {
+				return false;
+			}
 		}
 
 		static bool IsBound (Type type)
@@ -195,7 +207,8 @@ namespace Java.Lang {
 			public static void BindNatives (Type type, string peerClass)
 			{
 				lock (bound_classes) {
-					if (!bound_classes.Add (peerClass))
+					// A bound class stands in for a peer that is not written: it has no natives.
+					if (!bound_classes.Add (peerClass) || Types.Lookup (peerClass) != null)
 						return;
 					IntPtr cls = JNIEnv.FindClass (peerClass);
 					var done = new HashSet<string> ();
@@ -261,7 +274,7 @@ namespace Java.Lang {
 				return by_java_name = map;
 			}
 
-			static Type Lookup (string javaName)
+			public static Type Lookup (string javaName)
 			{
 				return Map ().TryGetValue (javaName, out var t) ? t : Java.Interop.TypeManager.Lookup (javaName);
 			}
