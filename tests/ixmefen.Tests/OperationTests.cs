@@ -173,10 +173,11 @@ public class OperationTests
 		var saved = Assert.IsType<VKResponse> (operation.ResultObject);
 		Assert.Same (upload.SaveRequest, saved.Request);
 		Assert.Equal (server.LastAnswer, saved.ResponseString);
-		Assert.Equal ("photos.saveWallPhoto", saved.Json.GetString ("method"));
-		Assert.Equal ("42", saved.Json.GetString ("group_id"));
-		Assert.Equal (photo.Length + " bytes", saved.Json.GetString ("photo"));
-		Assert.Equal (Sha256 (photo), saved.Json.GetString ("hash"));
+		var saveEcho = JsonDocument.Parse (saved.Json.ToString ()).RootElement.GetProperty ("response") [0];
+		Assert.Equal ("photos.saveWallPhoto", saveEcho.GetProperty ("method").GetString ());
+		Assert.Equal ("42", saveEcho.GetProperty ("group_id").GetString ());
+		Assert.Equal (photo.Length + " bytes", saveEcho.GetProperty ("photo").GetString ());
+		Assert.Equal (Sha256 (photo), saveEcho.GetProperty ("hash").GetString ());
 		Assert.Equal (3, server.Requests);
 	}
 
@@ -186,7 +187,7 @@ public class OperationTests
 		using var server = new LoopbackServer ();
 		Java.Lang.JavaSystem.SetProperty ("ixmefen.api", server.Address);
 		foreach (var (upload, exception) in new [] {
-				(new WallPhotoUpload (TempFile ("photo"), -1), "org.json.JSONException"),
+				(new WallPhotoUpload (TempFile ("photo"), -1), "no group -1"),
 				(new WallPhotoUpload ("/no/such/photo"), "java.nio.file.NoSuchFileException") }) {
 			var operation = upload.Operation;
 			var finished = new ManualResetEventSlim ();
@@ -279,7 +280,7 @@ public class OperationTests
 /// A loopback HTTP server that answers from what it receives, until disposed: /upload gets a
 /// description of the bytes posted to it; GET /method/&lt;name&gt; gets an "error" for a negative
 /// group_id, else a "response" naming an upload address on this server for a name ending in
-/// UploadServer, else echoing the method and its parameters; /text gets plain text; any other path
+/// UploadServer, else echoing the method and its parameters (in a list for photos.save…); /text gets plain text; any other path
 /// 404. "delay=ms" in the query delays the answer.
 /// </summary>
 sealed class LoopbackServer : IDisposable
@@ -339,6 +340,8 @@ sealed class LoopbackServer : IDisposable
 			answer = JsonSerializer.Serialize (new { error = new { error_msg = "no group " + query ["group_id"] } });
 		else if (path.StartsWith ("/method/") && path.EndsWith ("UploadServer"))
 			answer = JsonSerializer.Serialize (new { response = new { upload_url = Address + "/upload" } });
+		else if (path.StartsWith ("/method/photos.save"))
+			answer = JsonSerializer.Serialize (new { response = new [] { echo } });
 		else if (path.StartsWith ("/method/"))
 			answer = JsonSerializer.Serialize (new { response = echo });
 		else

@@ -9,7 +9,6 @@ import java.nio.charset.StandardCharsets;
 import java.util.Map;
 import java.util.StringJoiner;
 import java.util.concurrent.ExecutorService;
-import org.json.JSONException;
 import org.json.JSONObject;
 
 public class VKRequest {
@@ -35,7 +34,8 @@ public class VKRequest {
 
     /**
      * Sends this request on the executor as GET <ixmefen.api>/method/<name>?<parameters>; the
-     * listener gets a response holding the answer's "response" object, or the error.
+     * listener gets a response holding the whole answer, or the error, which for an answer that
+     * holds "error" names its "error_msg".
      */
     VKAbstractOperation send(ExecutorService executor, final VKRequestListener listener) {
         StringJoiner query = new StringJoiner("&");
@@ -49,13 +49,12 @@ public class VKRequest {
                 VKResponse response = new VKResponse();
                 response.request = VKRequest.this;
                 response.responseString = ((VKJsonOperation) op).getResponseString();
-                try {
-                    response.json = ((JSONObject) answer).getJSONObject("response");
-                } catch (JSONException e) {
-                    listener.onError(new VKError(e));
-                    return;
-                }
-                listener.onComplete(response);
+                response.json = (JSONObject) answer;
+                JSONObject error = response.json.optJSONObject("error");
+                if (error != null)
+                    listener.onError(new VKError(new Exception(error.optString("error_msg"))));
+                else
+                    listener.onComplete(response);
             }
 
             @Override

@@ -47,7 +47,7 @@ public abstract class VKUploadBase extends VKRequest {
 
         private void upload(VKResponse server) {
             try {
-                VKJsonOperation upload = getUploadOperation(server.json.getString("upload_url"));
+                VKJsonOperation upload = getUploadOperation(server.json.getJSONObject("response").getString("upload_url"));
                 upload.setHttpOperationListener(new VKJsonOperation.VKJSONOperationCompleteListener() {
                     @Override
                     public void onComplete(VKAbstractOperation operation, Object response) {
