@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Java.Lang.Object: managed peers of Java objects, their identity, and the Java peers of managed subclasses.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -101,14 +102,19 @@ namespace Java.Lang {
 			return iface == null ? name : "mono/" + iface.Name.Replace ('$', '_') + "Implementor";
 		}
 
+		static readonly ConcurrentDictionary<string, bool> written_classes = new ConcurrentDictionary<string, bool> ();
+
+		// Whether the JVM finds the class; asked once per name, as every construction asks it.
 		static bool HasClass (string name)
 		{
-			try {
-				JNIEnv.DeleteGlobalRef (JNIEnv.FindClass (name));
-				return true;
-			} catch (Throwable) {
-				return false;
-			}
+			return written_classes.GetOrAdd (name, n => {
+				try {
+					JNIEnv.DeleteGlobalRef (JNIEnv.FindClass (n));
+					return true;
+				} catch (Throwable) {
+					return false;
+				}
+			});
 		}
 
 		static bool IsBound (Type type)
