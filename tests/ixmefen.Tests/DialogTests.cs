@@ -27,6 +27,11 @@ public class DialogTests
 		public void OnDismiss (IDialogInterface dialog) => Dismissed.Add (dialog);
 	}
 
+	class Link : VKShareDialog.UploadingLink
+	{
+		public Link (string title, string url) : base (title, url) { }
+	}
+
 	class AuthDialog : VKOpenAuthDialog
 	{
 		public int RequestCode => MReqCode;
@@ -120,6 +125,9 @@ public class DialogTests
 
 		Assert.NotSame (link, copy);
 		Assert.Equal (("Site", "https://example.org/"), (copy.LinkTitle, copy.LinkUrl));
+
+		var subclassed = new Link ("Site", "https://example.org/");
+		Assert.Equal (("Site", "https://example.org/"), (subclassed.LinkTitle, subclassed.LinkUrl));
 	}
 
 	[Fact]
