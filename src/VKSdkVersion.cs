@@ -9,7 +9,7 @@ namespace Com.VK.Sdk {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk']/class[@name='VKSdkVersion']/field[@name='SDK_VERSION']"
 		[Register ("SDK_VERSION")]
-		public const string SdkVersion = (string) "1.6.1";
+		public const string SdkVersion = "1.6.1";
 
 		/// <summary>
 		/// SdkVersion is a const, so its value is copied into every assembly that reads it. Those

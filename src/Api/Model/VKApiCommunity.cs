@@ -338,15 +338,15 @@ namespace Com.VK.Sdk.Api.Model {
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.AdminLevel']/field[@name='ADMIN']"
             [Register ("ADMIN")]
-            public const int Admin = (int) 3;
+            public const int Admin = 3;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.AdminLevel']/field[@name='EDITOR']"
             [Register ("EDITOR")]
-            public const int Editor = (int) 2;
+            public const int Editor = 2;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.AdminLevel']/field[@name='MODERATOR']"
             [Register ("MODERATOR")]
-            public const int Moderator = (int) 1;
+            public const int Moderator = 1;
         }
 
         /// <summary>
@@ -373,15 +373,15 @@ namespace Com.VK.Sdk.Api.Model {
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Status']/field[@name='CLOSED']"
             [Register ("CLOSED")]
-            public const int Closed = (int) 1;
+            public const int Closed = 1;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Status']/field[@name='OPEN']"
             [Register ("OPEN")]
-            public const int Open = (int) 0;
+            public const int Open = 0;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Status']/field[@name='PRIVATE']"
             [Register ("PRIVATE")]
-            public const int Private = (int) 2;
+            public const int Private = 2;
         }
 
         /// <summary>
@@ -409,15 +409,15 @@ namespace Com.VK.Sdk.Api.Model {
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Type']/field[@name='EVENT']"
             [Register ("EVENT")]
-            public const int Event = (int) 2;
+            public const int Event = 2;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Type']/field[@name='GROUP']"
             [Register ("GROUP")]
-            public const int Group = (int) 0;
+            public const int Group = 0;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiCommunity.Type']/field[@name='PAGE']"
             [Register ("PAGE")]
-            public const int Page = (int) 1;
+            public const int Page = 1;
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Com.VK.Sdk.Api.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='FIELD_ONLINE']"
 		[Register ("FIELD_ONLINE")]
-		public const string FieldOnline = (string) "online";
+		public const string FieldOnline = "online";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='online']"
 		[Register ("online")]
@@ -123,7 +123,7 @@ namespace Com.VK.Sdk.Api.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='FIELD_ONLINE_MOBILE']"
 		[Register ("FIELD_ONLINE_MOBILE")]
-		public const string FieldOnlineMobile = (string) "online_mobile";
+		public const string FieldOnlineMobile = "online_mobile";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='online_mobile']"
 		[Register ("online_mobile")]
@@ -177,7 +177,7 @@ namespace Com.VK.Sdk.Api.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='FIELD_PHOTO_100']"
 		[Register ("FIELD_PHOTO_100")]
-		public const string FieldPhoto100 = (string) "photo_100";
+		public const string FieldPhoto100 = "photo_100";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='photo_100']"
 		[Register ("photo_100")]
@@ -203,7 +203,7 @@ namespace Com.VK.Sdk.Api.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='FIELD_PHOTO_200']"
 		[Register ("FIELD_PHOTO_200")]
-		public const string FieldPhoto200 = (string) "photo_200";
+		public const string FieldPhoto200 = "photo_200";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='photo_200']"
 		[Register ("photo_200")]
@@ -229,7 +229,7 @@ namespace Com.VK.Sdk.Api.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='FIELD_PHOTO_50']"
 		[Register ("FIELD_PHOTO_50")]
-		public const string FieldPhoto50 = (string) "photo_50";
+		public const string FieldPhoto50 = "photo_50";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api.model']/class[@name='VKApiUser']/field[@name='photo_50']"
 		[Register ("photo_50")]
