@@ -10,8 +10,8 @@ namespace Com.VK.Sdk
 			static IntPtr canShowPage_jfieldId;
 
 			/// <summary>
-			/// The 'new' member hides the base client's class lookup. Calls then resolve against
-			/// the nested Java class, whose name joins outer and inner with '$'.
+			/// Calls resolve against the nested Java class, whose name joins outer and inner with
+			/// '$'.
 			/// </summary>
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {

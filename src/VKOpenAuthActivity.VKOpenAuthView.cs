@@ -9,8 +9,7 @@ namespace Com.VK.Sdk
 		public class VKOpenAuthView : global::Android.Widget.RelativeLayout {
 
 			/// <summary>
-			/// This hides RelativeLayout's class lookup so the nested Java class, named with '$',
-			/// is used.
+			/// Calls resolve against the nested Java class, named with '$'.
 			/// </summary>
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {

@@ -223,8 +223,7 @@ namespace Com.VK.Sdk.Api.HttpClient {
 		static void n_SetCompleteListener_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_VKOperationCompleteListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation __this = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The listener handle is wrapped without taking ownership. A zero handle yields null,
-			// which is the value the Complete remove path passes down.
+			// The listener handle is wrapped without taking ownership. A zero handle yields null.
 			global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.IVKOperationCompleteListener p0 = global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.HttpClient.VKAbstractOperation.IVKOperationCompleteListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCompleteListener (p0);
 		}
@@ -496,8 +495,8 @@ namespace Com.VK.Sdk.Api.HttpClient {
 			static IntPtr id_onComplete_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Ljava_lang_Object_;
 			static IntPtr id_onError_Lcom_vk_sdk_api_httpClient_VKAbstractOperation_Lcom_vk_sdk_api_VKError_;
 			/// <summary>
-			/// A distinct ThresholdType makes wrapped Java listeners fail the exact-type test used
-			/// elsewhere for choosing dispatch.
+			/// Returning the invoker's own type makes GetType () equal ThresholdType, so wrapped Java
+			/// listeners take the virtual path.
 			/// </summary>
 			protected override global::System.Type ThresholdType {
 				get { return typeof (VKAbstractOperation.VKAbstractCompleteListenerInvoker); }

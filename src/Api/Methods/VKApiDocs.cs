@@ -41,8 +41,9 @@ namespace Com.VK.Sdk.Api.Methods
 		public VKApiDocs ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// A derived constructor may already have created the Java peer before this runs.
-			// Creating a second one would leave two Java objects behind one wrapper.
+			// A handle is already set when the runtime activates this managed peer for a
+			// Java-created object. Creating a second one would leave two Java objects behind one
+			// wrapper.
 			if (Handle != IntPtr.Zero)
 				return;
 

@@ -42,7 +42,7 @@ namespace Com.VK.Sdk.Api.Model {
 			get {
 				if (attachments_jfieldId == IntPtr.Zero)
 					attachments_jfieldId = JNIEnv.GetFieldID (class_ref, "attachments", "Lcom/vk/sdk/api/model/VKAttachments;");
-				// Nothing is cached in this class, so every read fetches the current Java field. A
+				// No field value is cached, so every read fetches the current Java field. A
 				// change made on the Java side shows at the next read.
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, attachments_jfieldId);
 				return global::Java.Lang.Object.GetObject<global::Com.VK.Sdk.Api.Model.VKAttachments> (__ret, JniHandleOwnership.TransferLocalRef);
