@@ -325,8 +325,6 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallBooleanMethod (jobject, jmethod, p); }
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<int> (51, jobject, jmethod, IntPtr.Zero, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallIntMethod (jobject, jmethod, p); }
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<long> (54, jobject, jmethod, IntPtr.Zero, parms);
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallLongMethod (jobject, jmethod, p); }
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallVoid (63, jobject, jmethod, IntPtr.Zero, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) CallVoidMethod (jobject, jmethod, p); }
 
@@ -336,8 +334,6 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtualBooleanMethod (jobject, jclass, jmethod, p); }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call<int> (81, jobject, jclass, jmethod, parms);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtualIntMethod (jobject, jclass, jmethod, p); }
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call<long> (84, jobject, jclass, jmethod, parms);
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtualLongMethod (jobject, jclass, jmethod, p); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallVoid (93, jobject, jclass, jmethod, parms);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) CallNonvirtualVoidMethod (jobject, jclass, jmethod, p); }
 
@@ -372,24 +368,16 @@ namespace Android.Runtime {
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Get<int> (100, jobject, jfieldID);
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => Get<long> (101, jobject, jfieldID);
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => Get<float> (102, jobject, jfieldID);
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => Get<double> (103, jobject, jfieldID);
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Set (104, jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => Set (105, jobject, jfieldID, (byte) (val ? 1 : 0));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Set (109, jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => Set (110, jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => Set (111, jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => Set (112, jobject, jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Get<IntPtr> (145, jclass, jfieldID);
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Get<byte> (146, jclass, jfieldID) != 0;
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Get<int> (150, jclass, jfieldID);
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => Get<long> (151, jclass, jfieldID);
 
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => Set (154, jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => Set (155, jclass, jfieldID, (byte) (val ? 1 : 0));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => Set (159, jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => Set (160, jclass, jfieldID, val);
 
 		// Instances: Start allocates the Java object so the managed peer can take its handle,
 		// Finish then runs the Java constructor.

@@ -28,28 +28,12 @@ namespace Android.OS {
 			return GetObject<Parcel> (JNIEnv.CallStaticObjectMethod (class_ref, id_obtain), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static IntPtr id_dataSize;
-		public int DataSize ()
-		{
-			if (id_dataSize == IntPtr.Zero)
-				id_dataSize = JNIEnv.GetMethodID (class_ref, "dataSize", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_dataSize);
-		}
-
 		static IntPtr id_setDataPosition;
 		public void SetDataPosition (int pos)
 		{
 			if (id_setDataPosition == IntPtr.Zero)
 				id_setDataPosition = JNIEnv.GetMethodID (class_ref, "setDataPosition", "(I)V");
 			JNIEnv.CallVoidMethod (Handle, id_setDataPosition, new JValue (pos));
-		}
-
-		static IntPtr id_readString;
-		public string ReadString ()
-		{
-			if (id_readString == IntPtr.Zero)
-				id_readString = JNIEnv.GetMethodID (class_ref, "readString", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_readString), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

@@ -14,15 +14,6 @@ namespace Java.Util {
 		{
 		}
 
-		static IntPtr id_ctor;
-		public HashMap () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (id_ctor == IntPtr.Zero)
-				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-		}
-
 		static IntPtr id_put;
 		/// <summary>Puts <paramref name="value"/> under <paramref name="key"/>; returns the value it replaced.</summary>
 		public virtual Java.Lang.Object Put (Java.Lang.Object key, Java.Lang.Object value)
@@ -30,14 +21,6 @@ namespace Java.Util {
 			if (id_put == IntPtr.Zero)
 				id_put = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
 			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_put, new JValue (key), new JValue (value)), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static IntPtr id_get;
-		public virtual Java.Lang.Object Get (Java.Lang.Object key)
-		{
-			if (id_get == IntPtr.Zero)
-				id_get = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Object;)Ljava/lang/Object;");
-			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get, new JValue (key)), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

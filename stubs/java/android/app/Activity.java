@@ -1,4 +1,4 @@
-// Stand-in for Android's android.app.Activity: result codes and finishing, no screen.
+// Stand-in for Android's android.app.Activity: result codes; with no screen, finishing does nothing.
 package android.app;
 
 import android.content.Context;
@@ -7,13 +7,6 @@ public class Activity extends Context {
     public static final int RESULT_CANCELED = 0;
     public static final int RESULT_OK = -1;
 
-    private boolean finishing;
-
     public void finish() {
-        finishing = true;
-    }
-
-    public boolean isFinishing() {
-        return finishing;
     }
 }

@@ -12,10 +12,6 @@ public final class Parcel {
         return new Parcel();
     }
 
-    public int dataSize() {
-        return values.size();
-    }
-
     public void setDataPosition(int pos) {
         position = pos;
     }

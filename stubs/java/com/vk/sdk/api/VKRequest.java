@@ -24,14 +24,6 @@ public class VKRequest {
         this.parameters = parameters == null ? new VKParameters() : parameters;
     }
 
-    public String getMethodName() {
-        return methodName;
-    }
-
-    public VKParameters getMethodParameters() {
-        return parameters;
-    }
-
     /**
      * Sends this request on the executor as GET <ixmefen.api>/method/<name>?<parameters>; the
      * listener gets a response holding the whole answer, or the error, which for an answer that
