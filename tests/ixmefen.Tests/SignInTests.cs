@@ -12,7 +12,7 @@ public class SignInTests
 
 	static void Deliver (int resultCode, string tokenData)
 	{
-		var intent = new Intent ().PutExtra ("extra-token-data", tokenData);
+		var intent = new Intent ().PutExtra (VKOpenAuthActivity.VkExtraTokenData, tokenData);
 		new VKServiceActivity ().OnActivityResultPublic (VKServiceActivity.VKServiceType.Authorization.OuterCode, resultCode, intent);
 	}
 

@@ -50,7 +50,7 @@ namespace Android.Runtime {
 				IntPtr e;
 				var attach = (delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) (*(IntPtr**) vm) [7];
 				if (attach (vm, &e, IntPtr.Zero) != 0)
-					throw new InvalidOperationException ("AttachCurrentThread failed");
+					throw new InvalidOperationException ("AttachCurrentThreadAsDaemon failed");
 				if (created) {
 					env = e;
 					RegisterAssemblyPackages ();

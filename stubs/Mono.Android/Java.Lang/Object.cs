@@ -23,8 +23,7 @@ namespace Java.Lang {
 
 		public Object ()
 		{
-			string name = JavaClassNameOf (GetType ());
-			SetHandle (JNIEnv.StartCreateInstance (name, "()V"), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.StartCreateInstance (JavaClassNameOf (GetType ()), "()V"), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, "()V");
 		}
 
