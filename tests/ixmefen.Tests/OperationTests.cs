@@ -207,7 +207,7 @@ public class OperationTests
 		using var server = new LoopbackServer ();
 		var upload = new WallPhotoUpload (TempFile ("photo"));
 		foreach (var (url, exception) in new [] {
-				("http://127.0.0.1:" + LoopbackServer.ClosedPort () + "/upload", "java.net.ConnectException"),
+				("http://127.0.0.1:" + LoopbackServer.FreePort () + "/upload", "java.net.ConnectException"),
 				(server.Address + "/text", "org.json.JSONException") }) {
 			var operation = upload.UploadTo (url);
 			var listener = new Listener ();
@@ -227,7 +227,7 @@ public class OperationTests
 		using var server = new LoopbackServer ();
 		foreach (var (url, complete) in new [] {
 				(server.Address + "/text", true),
-				("http://127.0.0.1:" + LoopbackServer.ClosedPort () + "/image", false) }) {
+				("http://127.0.0.1:" + LoopbackServer.FreePort () + "/image", false) }) {
 			var operation = JavaMade.New<VKImageOperation> ("(Ljava/lang/String;)V", new Android.Runtime.JValue (new Java.Lang.String (url)));
 			var listener = new ImageListener ();
 			operation.SetImageOperationListener (listener);
@@ -292,13 +292,13 @@ sealed class LoopbackServer : IDisposable
 
 	public LoopbackServer ()
 	{
-		Address = "http://127.0.0.1:" + ClosedPort ();
+		Address = "http://127.0.0.1:" + FreePort ();
 		listener.Prefixes.Add (Address + "/");
 		listener.Start ();
 		_ = Task.Run (Serve);
 	}
 
-	public static int ClosedPort ()
+	public static int FreePort ()
 	{
 		var probe = new TcpListener (IPAddress.Loopback, 0);
 		probe.Start ();
