@@ -18,13 +18,13 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string t = TypeManager.LookupTypeMapping (mappings, javaType);
+			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// An unmapped Java type yields null rather than throwing.
-			if (t == null) {
+			if (managedType == null) {
 				return null;
 			}
 
-			return Type.GetType (t);
+			return Type.GetType (managedType);
 		}
 	}
 }
